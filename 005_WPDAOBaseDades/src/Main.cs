@@ -133,5 +133,15 @@ namespace WP_DAO.BaseDades
         {
             return sqlconn.Table<WP8_Pressupost>().Where(c => c.Actualitzat == true).ToList();
         }
+
+        internal int GetMinIdLinia()
+        {
+            return sqlconn.ExecuteScalar<int>("select ifnull(min(Id), 0) from WP8_LiniaPressupost");
+        }
+
+        internal int GetMinIdImatge()
+        {
+            return sqlconn.ExecuteScalar<int>("select ifnull(min(Id), 0) from WP8_Imatge");
+        }
     }
 }

@@ -1,46 +1,51 @@
 using System;
-using System.Data.SQLite;
+using System.Configuration;
+using System.Diagnostics;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
+using System.Linq;
 using System.ServiceModel;
+using System.ServiceModel.Configuration;
+using System.Xml.Linq;
 using Xunit;
 
 namespace Mudances.Tests
 {
     /// <summary>
-    /// The service as the host program serves it: ServeiMudances in a ServiceHost on a loopback
-    /// port, over a fresh SQLite file made from the shipped schema script.
+    /// The service as it is started: the host program, in a folder of its own with a fresh SQLite
+    /// file made from the shipped schema script, serving where the phone's proxy config points;
+    /// the office's proxy is pointed there too. The phone's local store starts empty.
+    /// The host runs as a process of its own because the service's SQLite library
+    /// (SQLite.Interop.dll) and the phone store's (libe_sqlite3.so) can't both be loaded in one
+    /// Mono process.
     /// </summary>
     public class ServeiFixture : IDisposable
     {
-        public readonly string Directori = Path.Combine(Path.GetTempPath(), "mudances-" + Guid.NewGuid().ToString("N"));
         public readonly EndpointAddress Adreça;
         public readonly BasicHttpBinding Binding = new BasicHttpBinding { MaxReceivedMessageSize = 67108864, MaxBufferSize = 67108864 };
-        ServiceHost host;
+        readonly Process host;
+        readonly string directori = Path.Combine(Path.GetTempPath(), "mudances-" + Guid.NewGuid().ToString("N"));
 
         public ServeiFixture()
         {
-            Directori += Path.DirectorySeparatorChar;
-            Directory.CreateDirectory(Directori);
-            AppDomain.CurrentDomain.SetData("DataDirectory", Directori);
-            using (SQLiteConnection conn = new SQLiteConnection("data source=" + Path.Combine(Directori, "mudances.sqlite")))
-            {
-                conn.Open();
-                using (SQLiteCommand cmd = new SQLiteCommand(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Model", "MudancesModel.sql")), conn))
-                    cmd.ExecuteNonQuery();
-            }
+            string sortida = AppDomain.CurrentDomain.BaseDirectory;
+            Directory.CreateDirectory(directori);
+            foreach (string fitxer in Directory.GetFiles(sortida).Where(f => f.EndsWith(".dll") || f.EndsWith(".exe")))
+                File.Copy(fitxer, Path.Combine(directori, Path.GetFileName(fitxer)));
+
+            ClientSection clients = (ClientSection)ConfigurationManager.GetSection("system.serviceModel/client");
+            Adreça = new EndpointAddress(clients.Endpoints[0].Address);
+            XDocument config = XDocument.Load(Path.Combine(sortida, "MudancesWCF.Host.exe.config"));
+            config.Descendants("baseAddresses").Elements("add").Single().SetAttributeValue("baseAddress", Adreça.Uri.ToString());
+            config.Save(Path.Combine(directori, "MudancesWCF.Host.exe.config"));
+
+            using (SQLite.SQLiteConnection bd = new SQLite.SQLiteConnection(Path.Combine(directori, "mudances.sqlite")))
+                foreach (string sql in File.ReadAllText(Path.Combine(sortida, "Model", "MudancesModel.sql")).Split(';').Where(s => s.Trim() != ""))
+                    bd.Execute(sql);
+            File.Delete(WP_DAO.BaseDades.Main.DB_PATH);
             Binding.ReaderQuotas.MaxArrayLength = 67108864;
 
-            TcpListener lliure = new TcpListener(IPAddress.Loopback, 0);
-            lliure.Start();
-            int port = ((IPEndPoint)lliure.LocalEndpoint).Port;
-            lliure.Stop();
-            Adreça = new EndpointAddress("http://localhost:" + port + "/ServeiMudances.svc");
-
-            host = new ServiceHost(typeof(Mudances_WCF.ServeiMudances), Adreça.Uri);
-            host.AddServiceEndpoint(typeof(Mudances_WCF.IServeiMudances), Binding, "");
-            host.Open();
+            host = Process.Start(new ProcessStartInfo("mono", "MudancesWCF.Host.exe") { WorkingDirectory = directori, UseShellExecute = false, RedirectStandardOutput = true });
+            Assert.StartsWith("ServeiMudances: ", host.StandardOutput.ReadLine());
         }
 
         public CentralMudances.Servei.ServeiMudancesClient Central()
@@ -50,7 +55,9 @@ namespace Mudances.Tests
 
         public void Dispose()
         {
-            host.Close();
+            host.Kill();
+            host.WaitForExit();
+            Directory.Delete(directori, true);
         }
     }
 
