@@ -84,8 +84,8 @@ namespace WP_DAO.Sync
             if (e.Error == null)
             {
                 // Quotes still marked and not sent keep their local changes.
-                List<int> pendents = bd.GetPressupostosActualitzats().Select(p => p.Id).Where(id => !enviats.Contains(id)).ToList();
-                foreach (Pressupost p in e.Result.Where(p => !pendents.Contains(p.Id)))
+                List<int> marcats = bd.GetPressupostosActualitzats().Select(p => p.Id).Where(id => !enviats.Contains(id)).ToList();
+                foreach (Pressupost p in e.Result.Where(p => !marcats.Contains(p.Id)))
                     Conversio.DesaPressupost(p, false, bd);
             }
             enviats.Clear();
