@@ -21,8 +21,8 @@ namespace Mudances_WCF
 
            try
            {
-               // Any failure while reading, including a lost connection midway, is swallowed and
-               // yields whatever clients were read so far, possibly none.
+               // Any failure while reading, including a lost connection midway, is passed on to
+               // the caller instead of the clients read so far.
                var llistat = from i in bdMudances.clientSet select i;
 
                foreach (var i in llistat)
@@ -30,7 +30,7 @@ namespace Mudances_WCF
                    llistatClients.Add(new Client(i));
                }
            }
-           catch (Exception){}
+           catch (Exception){throw;}
 
            return llistatClients;
         }

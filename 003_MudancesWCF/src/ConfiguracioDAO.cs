@@ -19,8 +19,7 @@ namespace Mudances_WCF
 
             try
             {
-                // Errors are swallowed, leaving an empty or partial list indistinguishable from a
-                // table with no settings.
+                // Errors are passed on, so an empty list always means a table with no settings.
                 var llistat = from i in bdMudances.configuracioSet select i;
 
                 foreach (var i in llistat)
@@ -28,7 +27,7 @@ namespace Mudances_WCF
                     llistatConfiguracio.Add(new Configuracio(i));
                 }
             }
-            catch (Exception){}
+            catch (Exception){throw;}
 
             return llistatConfiguracio;
         }

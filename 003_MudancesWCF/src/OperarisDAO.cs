@@ -28,7 +28,7 @@ namespace Mudances_WCF
                     llistatOperaris.Add(new Operari(i));
                 }
             }
-            catch (Exception){}
+            catch (Exception){throw;}
 
             return llistatOperaris;
         }

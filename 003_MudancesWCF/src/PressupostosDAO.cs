@@ -28,8 +28,8 @@ namespace Mudances_WCF
         }
 
         /// <summary>
-        /// Any exception while reading ends the loop and is swallowed, so the caller gets the
-        /// quotes read so far, possibly an empty list, and cannot tell it from "no quotes".
+        /// Any exception while reading ends the loop and is passed on, so the caller gets a fault,
+        /// never the quotes read so far as if they were all.
         /// </summary>
         public List<Pressupost> getPressupostos()
         {
@@ -44,14 +44,15 @@ namespace Mudances_WCF
             }
             catch
             {
+                throw;
             }
 
 
             return llista;
         }
         /// <summary>
-        /// Only usuari_Id is compared, so user must not be null; a null user throws inside the try
-        /// and gives an empty list.
+        /// Only usuari_Id is compared, so user must not be null; a null user throws, as any other
+        /// failure while reading does.
         /// </summary>
         public List<Pressupost> getPressupostos(Usuari user)
         {
@@ -66,6 +67,7 @@ namespace Mudances_WCF
             }
             catch
             {
+                throw;
             }
 
             return llista;
@@ -87,6 +89,7 @@ namespace Mudances_WCF
             }
             catch
             {
+                throw;
             }
 
 
@@ -105,7 +108,7 @@ namespace Mudances_WCF
             }
             catch
             {
-
+                throw;
             }
             return llista;
         }
@@ -122,13 +125,13 @@ namespace Mudances_WCF
             }
             catch
             {
-
+                throw;
             }
             return llista;
         }
         
         /// <summary>
-        /// Returns null both when no quote has this Id and when the query throws.
+        /// Returns null when no quote has this Id; an exception from the query is passed on.
         /// </summary>
         public Pressupost getPressupostById(int id)
         {
@@ -139,6 +142,7 @@ namespace Mudances_WCF
             }
             catch
             {
+                throw;
             }
             return null;
         }
@@ -200,8 +204,8 @@ namespace Mudances_WCF
                 Pressupost p = getPressupostById(Id);
                 p.facturat = true;
                 p.num_factura = numFactura;
-                // The result of the update is ignored, so a failed save still returns true.
-                this.updatePressupost(p);
+                // A failed save leaves the quote as it was and returns false.
+                if (!this.updatePressupost(p)) return false;
             }
             catch
             {
@@ -302,14 +306,16 @@ namespace Mudances_WCF
 
                         //  Imatges
                         ldao.imatgesSet.Clear();
-                        // lpoco.imatges must not be null here, unlike for new lines, which are
-                        // checked.
-                        foreach (Imatge imgpoco in lpoco.imatges)
+                        // A line sent without a photo list keeps no photos, as a new line does.
+                        if (lpoco.imatges != null)
                         {
-                            Imatge imatgepoco = imgpoco;
-                            imatgesSet imatgedao = new imatgesSet();
-                            imatgedao.imatge = imatgepoco.imatge;
-                            ldao.imatgesSet.Add(imatgedao);
+                            foreach (Imatge imgpoco in lpoco.imatges)
+                            {
+                                Imatge imatgepoco = imgpoco;
+                                imatgesSet imatgedao = new imatgesSet();
+                                imatgedao.imatge = imatgepoco.imatge;
+                                ldao.imatgesSet.Add(imatgedao);
+                            }
                         }
                     }
 

@@ -29,7 +29,7 @@ namespace Mudances_WCF
             baixa = dao.baixa;
             central = dao.central;
             nom = dao.nom;
-            password = dao.password;
+            password = Contrasenya.Hash(dao.password);
             wp8 = dao.wp8;
         }
     }

@@ -31,7 +31,7 @@ namespace Mudances_WCF
             }
             catch
             {
-                return usuaris;
+                throw;
             }
         }
 
@@ -78,13 +78,13 @@ namespace Mudances_WCF
             try
             {
                 user_DAO = (from i in bdMudances.usuariSet
-                        where (i.nom.Trim() == name.Trim()) && (i.password.Trim() == pwd.Trim())
-                        select i).FirstOrDefault();
+                        where (i.nom.Trim() == name.Trim())
+                        select i).ToList().FirstOrDefault(i => Contrasenya.Verifica(pwd, i.password));
 
                 if (user_DAO != null)
                    return new Usuari(user_DAO);
             }
-            catch { }
+            catch { throw; }
 
             return null;
         }
@@ -95,7 +95,7 @@ namespace Mudances_WCF
             DAO.baixa = POCO.baixa;
             DAO.central = POCO.central;
             DAO.nom = POCO.nom;
-            DAO.password = POCO.password;
+            DAO.password = Contrasenya.Hash(POCO.password);
             DAO.wp8 = POCO.wp8;
         }
     }

@@ -24,7 +24,7 @@ namespace Mudances_WCF
                 foreach (vehicleSet i in vehs)
                     vehicles.Add(new Vehicle(i));
             }
-            catch { }
+            catch { throw; }
 
             return vehicles;
 

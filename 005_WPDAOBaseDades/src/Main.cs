@@ -7,6 +7,7 @@ using System.IO;
 using Windows.Storage;
 using Windows.ApplicationModel;
 using System.IO.IsolatedStorage;
+using Mudances_WCF;
 
 namespace WP_DAO.BaseDades
 {
@@ -116,7 +117,7 @@ namespace WP_DAO.BaseDades
 
         internal WP8_Usuari ValidaUsuari(String _nomUsuari, string _password)
         {
-            return sqlconn.Table<WP8_Usuari>().Where(c => c.nom == _nomUsuari && c.password == _password).FirstOrDefault();
+            return sqlconn.Table<WP8_Usuari>().Where(c => c.nom == _nomUsuari).ToList().FirstOrDefault(c => Contrasenya.Verifica(_password, c.password));
         }
 
         internal IEnumerable<WP8_Pressupost> GetPressupostosUsuari(int usuariId)

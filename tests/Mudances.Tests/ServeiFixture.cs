@@ -38,7 +38,7 @@ namespace Mudances.Tests
             config.Descendants("baseAddresses").Elements("add").Single().SetAttributeValue("baseAddress", Adreça.Uri.ToString());
             config.Save(Path.Combine(directori, "MudancesWCF.Host.exe.config"));
 
-            using (SQLite.SQLiteConnection bd = new SQLite.SQLiteConnection(Path.Combine(directori, "mudances.sqlite")))
+            using (SQLite.SQLiteConnection bd = new SQLite.SQLiteConnection(BaseDades))
                 foreach (string sql in File.ReadAllText(Path.Combine(sortida, "Model", "MudancesModel.sql")).Split(';').Where(s => s.Trim() != ""))
                     bd.Execute(sql);
             File.Delete(WP_DAO.BaseDades.Main.DB_PATH);
@@ -47,6 +47,11 @@ namespace Mudances.Tests
             host = Process.Start(new ProcessStartInfo("mono", "MudancesWCF.Host.exe") { WorkingDirectory = directori, UseShellExecute = false, RedirectStandardOutput = true });
             Assert.StartsWith("ServeiMudances: ", host.StandardOutput.ReadLine());
         }
+
+        /// <summary>
+        /// The service's SQLite file, for the tests that read or alter a row by hand.
+        /// </summary>
+        public string BaseDades { get { return Path.Combine(directori, "mudances.sqlite"); } }
 
         public CentralMudances.Servei.ServeiMudancesClient Central()
         {

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.ServiceModel;
 using CentralMudances.Servei;
 using Xunit;
 
@@ -12,10 +13,18 @@ namespace Mudances.Tests
     public class ServeiTests
     {
         readonly ServeiMudancesClient servei;
+        readonly ServeiFixture fixture;
 
         public ServeiTests(ServeiFixture fixture)
         {
+            this.fixture = fixture;
             servei = fixture.Central();
+        }
+
+        T Sql<T>(string sql, params object[] valors)
+        {
+            using (SQLite.SQLiteConnection bd = new SQLite.SQLiteConnection(fixture.BaseDades))
+                return bd.ExecuteScalar<T>(sql, valors);
         }
 
         static string Unic(string nom) { return nom + "-" + Guid.NewGuid().ToString("N").Substring(0, 8); }
@@ -106,6 +115,19 @@ namespace Mudances.Tests
 
             Assert.Equal(u.Id, servei.validaUsuari(u.nom, "clau2").Id);
             Assert.Null(servei.validaUsuari(u.nom, "clau1"));
+
+            // Neither stored nor sent in plain text; a user sent back as listed keeps it.
+            Usuari llistat = servei.getUsers().Single(i => i.Id == u.Id);
+            Assert.DoesNotContain("clau2", llistat.password + Sql<string>("select password from usuariSet where Id = ?", u.Id));
+            llistat.baixa = true;
+            Assert.True(servei.updateUser(llistat));
+            Assert.Equal(u.Id, servei.validaUsuari(u.nom, "clau2").Id);
+
+            // One stored in plain text before still logs in, and leaves the service hashed.
+            string vell = Unic("vell");
+            Sql<int>("insert into usuariSet (nom, password) values (?, 'clau3')", vell);
+            Assert.Equal(vell, servei.validaUsuari(vell, "clau3").nom);
+            Assert.NotEqual("clau3", servei.getUsers().Single(i => i.nom == vell).password);
         }
 
         [Fact]
@@ -130,6 +152,21 @@ namespace Mudances.Tests
             Assert.Equal(u.nom, perId.usuari.nom);
             Assert.Equal("Vidal", perId.client.cognoms);
             Assert.Null(servei.getPressupostById(999999));
+
+            // A quote naming a client that isn't stored fails each list instead of leaving it short.
+            Assert.True(servei.addPressupost(new Pressupost { data = obert.data, usuari = u, client = new Client { Id = -1 } }));
+            try
+            {
+                Assert.ThrowsAny<FaultException>(() => servei.getPressupostos());
+                Assert.ThrowsAny<FaultException>(() => servei.getPressupostosByUser(u));
+                Assert.ThrowsAny<FaultException>(() => servei.getPressupostosByDate(obert.data, obert.data));
+                Assert.ThrowsAny<FaultException>(() => servei.getPressupostosByEstat(false));
+                Assert.ThrowsAny<FaultException>(() => servei.getPressupostosByFacturat(false));
+            }
+            finally
+            {
+                Sql<int>("update pressupostSet set client_Id = ? where client_Id = -1", obert.client.Id);
+            }
         }
 
         [Fact]
@@ -200,6 +237,12 @@ namespace Mudances.Tests
             Assert.Equal(taula.Id, taulaLlegida.Id);
             Assert.Equal("vidre", taulaLlegida.comentaris);
             Assert.Equal(new[] { 7, 8 }, taulaLlegida.imatges.Select(i => (int)i.imatge[0]).OrderBy(b => b));
+
+            // A stored line sent without its photo list keeps no photos.
+            taulaLlegida.imatges = null;
+            llegit.linies = new[] { taulaLlegida };
+            Assert.True(servei.updatePressupost(llegit));
+            Assert.Empty(servei.getPressupostById(p.Id).linies.Single().imatges);
 
             Assert.False(servei.updatePressupost(new Pressupost { Id = 999999, usuari = u, client = p.client }));
         }

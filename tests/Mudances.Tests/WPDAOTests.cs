@@ -61,6 +61,7 @@ namespace Mudances.Tests
             Assert.Null(di.ValidaUsuari(usuari.nom, "4321"));
             P.Usuari u = di.ValidaUsuari(usuari.nom, "1234");
             Assert.Equal(usuari.Id, u.Id);
+            Assert.NotEqual("1234", new Main().GetUser(u.Id).password);
 
             P.Pressupost obert = di.GetPressupostosUsuari(u).Single();
             Assert.False(obert.acceptat);
