@@ -32,9 +32,11 @@ namespace Mudances_WP8
                 DataInterface di = new DataInterface();
                 Imatge imatge = new Imatge();
                 imatge.Id = di.NumeroFoto();
-                BinaryReader b = new BinaryReader(e.ChosenPhoto);
-                imatge.imatge = new Byte[b.BaseStream.Length];
-                b.Read(imatge.imatge, 0, (Int32)b.BaseStream.Length);
+                using (BinaryReader b = new BinaryReader(e.ChosenPhoto))
+                {
+                    imatge.imatge = new Byte[b.BaseStream.Length];
+                    b.Read(imatge.imatge, 0, (Int32)b.BaseStream.Length);
+                }
                 App.currentLiniaPressupost.imatges.Add(imatge);
                 App.pressupostModificat = true;
                 ShowData();

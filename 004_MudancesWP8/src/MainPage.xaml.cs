@@ -10,6 +10,8 @@ using WP_DAO.BaseDades;
 using WP_DAO.ServeiMudances;
 using WP_DAO.Sync;
 using Microsoft.Phone.Scheduler;
+using System.Security.Cryptography;
+using System.Text;
 
 namespace Mudances_WP8
 {
@@ -45,7 +47,7 @@ namespace Mudances_WP8
             if (Configuracio != null)
             {
                 tUser.Text = Configuracio.UserName;
-                tPassword.Password = Configuracio.Password;
+                tPassword.Password = Desprotegeix(Configuracio.Password);
             }
             else {
                 Configuracio = new WP8_Configuration();
@@ -61,7 +63,7 @@ namespace Mudances_WP8
             }
             else {
                 Configuracio.UserName = tUser.Text;
-                Configuracio.Password = tPassword.Password;
+                Configuracio.Password = Protegeix(tPassword.Password);
                 di.GuardaConfiguracio(Configuracio);
                 App.currentUser = usuari;
                 NavigationService.Navigate(new Uri("/PressupostosTrasllats.xaml", UriKind.Relative));
@@ -78,6 +80,24 @@ namespace Mudances_WP8
         {
             Main main = new Main();
             main.SyncAll();
+        }
+
+        // The remembered password is stored encrypted by the phone's data protection, for this
+        // app alone.
+        static string Protegeix(string password)
+        {
+            return Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(password), null));
+        }
+
+        // A password remembered before it was encrypted is read as it was stored.
+        static string Desprotegeix(string desat)
+        {
+            try
+            {
+                byte[] password = ProtectedData.Unprotect(Convert.FromBase64String(desat), null);
+                return Encoding.UTF8.GetString(password, 0, password.Length);
+            }
+            catch (Exception) { return desat; }
         }
     }
 }

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
 using System.Threading;
 using WP_DAO.BaseDades;
 using WP_DAO.ServeiMudances;
@@ -41,7 +43,8 @@ namespace WP_DAO.Exemple
                 Console.WriteLine("Usuari o Password INCORRECTES");
                 return 1;
             }
-            di.GuardaConfiguracio(new WP8_Configuration { UserName = args[0], Password = args[1] });
+            // As the app does, the remembered password is kept encrypted for this user.
+            di.GuardaConfiguracio(new WP8_Configuration { UserName = args[0], Password = Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(args[1]), null, DataProtectionScope.CurrentUser)) });
 
             List<Pressupost> pressupostos = di.GetPressupostosUsuari(usuari), trasllats = di.GetTrasllatsUsuari(usuari);
             Console.WriteLine("Quotes of " + usuari.nom + ":");
