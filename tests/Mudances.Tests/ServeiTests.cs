@@ -162,6 +162,7 @@ namespace Mudances.Tests
                 Assert.ThrowsAny<FaultException>(() => servei.getPressupostosByDate(obert.data, obert.data));
                 Assert.ThrowsAny<FaultException>(() => servei.getPressupostosByEstat(false));
                 Assert.ThrowsAny<FaultException>(() => servei.getPressupostosByFacturat(false));
+                Assert.ThrowsAny<FaultException>(() => servei.getPressupostById(Sql<int>("select Id from pressupostSet where client_Id = -1")));
             }
             finally
             {
