@@ -29,7 +29,7 @@ namespace Mudances_WCF
         [DataMember]
         public string adreça;
         /// <summary>
-        /// Kept as stored; no query in the shown code filters on it.
+        /// Kept as stored; no query here filters on it.
         /// </summary>
         [DataMember]
         public bool baixa;

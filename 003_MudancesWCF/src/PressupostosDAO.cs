@@ -37,7 +37,7 @@ namespace Mudances_WCF
 
             try
             {
-                foreach (pressupostSet item in bdMudances.pressupostSet.Select(i => i))
+                foreach (pressupostSet item in bdMudances.pressupostSet)
                 {
                     llista.Add(new Pressupost(item));
                 }
@@ -311,9 +311,8 @@ namespace Mudances_WCF
                         {
                             foreach (Imatge imgpoco in lpoco.imatges)
                             {
-                                Imatge imatgepoco = imgpoco;
                                 imatgesSet imatgedao = new imatgesSet();
-                                imatgedao.imatge = imatgepoco.imatge;
+                                imatgedao.imatge = imgpoco.imatge;
                                 ldao.imatgesSet.Add(imatgedao);
                             }
                         }
@@ -332,9 +331,8 @@ namespace Mudances_WCF
                         {
                             foreach (Imatge imgpoco in liniaNova.imatges)
                             {
-                                Imatge imatgepoco = imgpoco;
                                 imatgesSet imatgedao = new imatgesSet();
-                                imatgedao.imatge = imatgepoco.imatge;
+                                imatgedao.imatge = imgpoco.imatge;
                                 ldao.imatgesSet.Add(imatgedao);
                             }
                         }
