@@ -27,10 +27,10 @@ namespace Mudances_WP8
         public MainPage()
         {
             InitializeComponent();
-            inicialitzaBackgound();
+            inicialitzaBackground();
         }
 
-        private void inicialitzaBackgound(){
+        private void inicialitzaBackground(){
             periodicTask = ScheduledActionService.Find(periodicTaskName) as PeriodicTask;
             if (periodicTask == null)
             {

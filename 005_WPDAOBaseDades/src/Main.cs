@@ -13,7 +13,7 @@ namespace WP_DAO.BaseDades
 {
     internal class Main
     {
-        public static string DB_PATH = Path.Combine(Path.Combine(ApplicationData.Current.LocalFolder.Path, "bd.sqlite"));
+        public static string DB_PATH = Path.Combine(ApplicationData.Current.LocalFolder.Path, "bd.sqlite");
         SQLiteConnection sqlconn;
 
         public Main()
@@ -24,13 +24,13 @@ namespace WP_DAO.BaseDades
 
         internal void CreaBaseDades()
         {
-            sqlconn.CreateTable(new WP8_Configuration().GetType());
-            sqlconn.CreateTable(new WP8_Usuari().GetType());
-            sqlconn.CreateTable(new WP8_Operari().GetType());
-            sqlconn.CreateTable(new WP8_Vehicle().GetType());
-            sqlconn.CreateTable(new WP8_Client().GetType());
-            sqlconn.CreateTable(new WP8_Imatge().GetType());
-            sqlconn.CreateTable(new WP8_LiniaPressupost().GetType());
+            sqlconn.CreateTable(typeof(WP8_Configuration));
+            sqlconn.CreateTable(typeof(WP8_Usuari));
+            sqlconn.CreateTable(typeof(WP8_Operari));
+            sqlconn.CreateTable(typeof(WP8_Vehicle));
+            sqlconn.CreateTable(typeof(WP8_Client));
+            sqlconn.CreateTable(typeof(WP8_Imatge));
+            sqlconn.CreateTable(typeof(WP8_LiniaPressupost));
             sqlconn.CreateTable(typeof(WP8_Pressupost));
             sqlconn.CreateTable(typeof(WP8_VehiclesPressupost));
             sqlconn.CreateTable(typeof(WP8_OperarisPressupost));
