@@ -80,6 +80,18 @@ namespace Mudances.Tests
         }
 
         [Fact]
+        public void ProxyPressupostosByEstat_ListsAcceptedOnly()
+        {
+            P.getPressupostosByEstatCompletedEventArgs resposta = null;
+            ManualResetEvent fet = new ManualResetEvent(false);
+            P.ServeiMudancesClient client = new P.ServeiMudancesClient();
+            client.getPressupostosByEstatCompleted += (s, e) => { resposta = e; fet.Set(); };
+            client.getPressupostosByEstatAsync(true);
+            Assert.True(fet.WaitOne(TimeSpan.FromSeconds(60)), "getPressupostosByEstatCompleted was not raised");
+            Assert.True(resposta.Result.Single(i => i.adreça_origen == origen).acceptat);
+        }
+
+        [Fact]
         public void ActualitzaPressupost_ReachesServiceOnNextSync()
         {
             Sync();

@@ -86,7 +86,7 @@ namespace WP_DAO.ServeiMudances {
         System.Collections.ObjectModel.ObservableCollection<WP_DAO.ServeiMudances.Pressupost> EndgetPressupostosByDate(System.IAsyncResult result);
 
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IServeiMudances/getPressupostosByEstat", ReplyAction="http://tempuri.org/IServeiMudances/getPressupostosByEstatResponse")]
-        System.IAsyncResult BegingetPressupostosByEstat(bool facturat, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BegingetPressupostosByEstat(bool acceptat, System.AsyncCallback callback, object asyncState);
         
         System.Collections.ObjectModel.ObservableCollection<WP_DAO.ServeiMudances.Pressupost> EndgetPressupostosByEstat(System.IAsyncResult result);
         

@@ -959,8 +959,8 @@ namespace WP_DAO.ServeiMudances {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult IServeiMudances.BegingetPressupostosByEstat(bool facturat, System.AsyncCallback callback, object asyncState) {
-            return base.Channel.BegingetPressupostosByEstat(facturat, callback, asyncState);
+        System.IAsyncResult IServeiMudances.BegingetPressupostosByEstat(bool acceptat, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BegingetPressupostosByEstat(acceptat, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -969,8 +969,8 @@ namespace WP_DAO.ServeiMudances {
         }
         
         private System.IAsyncResult OnBegingetPressupostosByEstat(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            bool facturat = ((bool)(inValues[0]));
-            return ((IServeiMudances)(this)).BegingetPressupostosByEstat(facturat, callback, asyncState);
+            bool acceptat = ((bool)(inValues[0]));
+            return ((IServeiMudances)(this)).BegingetPressupostosByEstat(acceptat, callback, asyncState);
         }
         
         private object[] OnEndgetPressupostosByEstat(System.IAsyncResult result) {
@@ -986,11 +986,11 @@ namespace WP_DAO.ServeiMudances {
             }
         }
         
-        public void getPressupostosByEstatAsync(bool facturat) {
-            this.getPressupostosByEstatAsync(facturat, null);
+        public void getPressupostosByEstatAsync(bool acceptat) {
+            this.getPressupostosByEstatAsync(acceptat, null);
         }
         
-        public void getPressupostosByEstatAsync(bool facturat, object userState) {
+        public void getPressupostosByEstatAsync(bool acceptat, object userState) {
             if ((this.onBegingetPressupostosByEstatDelegate == null)) {
                 this.onBegingetPressupostosByEstatDelegate = new System.ServiceModel.ClientBase<IServeiMudances>.BeginOperationDelegate(this.OnBegingetPressupostosByEstat);
             }
@@ -1001,7 +1001,7 @@ namespace WP_DAO.ServeiMudances {
                 this.ongetPressupostosByEstatCompletedDelegate = new System.Threading.SendOrPostCallback(this.OngetPressupostosByEstatCompleted);
             }
             base.InvokeAsync(this.onBegingetPressupostosByEstatDelegate, new object[] {
-                        facturat}, this.onEndgetPressupostosByEstatDelegate, this.ongetPressupostosByEstatCompletedDelegate, userState);
+                        acceptat}, this.onEndgetPressupostosByEstatDelegate, this.ongetPressupostosByEstatCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1469,9 +1469,9 @@ namespace WP_DAO.ServeiMudances {
                 return _result;
             }
             
-            public System.IAsyncResult BegingetPressupostosByEstat(bool facturat, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BegingetPressupostosByEstat(bool acceptat, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
-                _args[0] = facturat;
+                _args[0] = acceptat;
                 System.IAsyncResult _result = base.BeginInvoke("getPressupostosByEstat", _args, callback, asyncState);
                 return _result;
             }
